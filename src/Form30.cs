@@ -10,6 +10,8 @@ namespace HunterConfig
 	{
 		private System.ComponentModel.IContainer components = null;// 必需的设计器变量。
 		private string gHCConfigFile = "MMS.CFG";
+		private byte gMMSVer;
+		private byte gDevType;
 
 		public Form30()
 		{

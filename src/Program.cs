@@ -17,7 +17,7 @@ namespace HunterConfig
             Application.EnableVisualStyles();
             // Must run before any window is created, or Windows Forms throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FormMain ());
+            Application.Run(new Form30 ());
         }
     }
 }

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace HunterConfig.Tests
+{
+    /// <summary>
+    /// Drives the real Form30, shown in its own empty working directory, through its controls.
+    /// </summary>
+    public class Form30Tests : IDisposable
+    {
+        private readonly string oldDir = Environment.CurrentDirectory;
+        private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        private Form30 form;
+
+        public Form30Tests()
+        {
+            Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            form = new Form30();
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            Environment.CurrentDirectory = oldDir;
+            Directory.Delete(dir, true);
+        }
+
+        private T Find<T>(string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        // Clicks the button while a timer presses OK in each window that it opens over Form30;
+        // returns those windows.
+        private static List<Form> ClickAndPressOK(Button button)
+        {
+            List<Form> answered = new List<Form>();
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form open = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is Form30) && f.Visible);
+                    if (open != null)
+                    {
+                        answered.Add(open);
+                        open.AcceptButton.PerformClick();
+                    }
+                };
+                timer.Start();
+                button.PerformClick();
+            }
+            return answered;
+        }
+
+        [Fact]
+        public void NoLimitDisablesTheMMSMaximum()
+        {
+            CheckBox noLimit = Find<CheckBox>("cbMMSMax");
+            noLimit.Checked = true;
+            Assert.False(Find<NumericUpDown>("nudMMSMax").Enabled);
+            noLimit.Checked = false;
+            Assert.True(Find<NumericUpDown>("nudMMSMax").Enabled);
+        }
+
+        [Fact]
+        public void DataConnectionEnablesTheLineModeFromItsFirstEntry()
+        {
+            ComboBox lineMode = Find<ComboBox>("cbGPRSLineMode");
+            lineMode.SelectedIndex = 2;
+            Find<CheckBox>("cbGprsOnOff").Checked = true;
+            Assert.True(lineMode.Enabled);
+            Assert.Equal(0, lineMode.SelectedIndex);
+            Find<CheckBox>("cbGprsOnOff").Checked = false;
+            Assert.False(lineMode.Enabled);
+        }
+
+        [Fact]
+        public void TimeLapseAndDelayKeepTheirMinimums()
+        {
+            DateTimePicker timeLapse = Find<DateTimePicker>("dtpTimeLapse"), delay = Find<DateTimePicker>("dtpDelay");
+            timeLapse.Value = timeLapse.Value.Date.AddSeconds(4);
+            delay.Value = delay.Value.Date.AddSeconds(2);
+            Assert.Equal(TimeSpan.FromSeconds(5), timeLapse.Value.TimeOfDay);
+            Assert.Equal(TimeSpan.FromSeconds(3), delay.Value.TimeOfDay);
+            timeLapse.Value = timeLapse.Value.Date.AddMinutes(1);
+            delay.Value = delay.Value.Date.AddMinutes(1);
+            Assert.Equal(TimeSpan.FromMinutes(1), timeLapse.Value.TimeOfDay);
+            Assert.Equal(TimeSpan.FromMinutes(1), delay.Value.TimeOfDay);
+        }
+
+        [Fact]
+        public void CameraPasswordTakesDigitsAndBackspaceOnly()
+        {
+            Func<char, bool> swallowed = key =>
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(key);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<TextBox>("tbCameraPassword"), new object[] { e });
+                return e.Handled;
+            };
+            Assert.False(swallowed('7'));
+            Assert.False(swallowed('\b'));
+            Assert.True(swallowed('a'));
+        }
+
+        [Fact]
+        public void CloseClosesTheWindow()
+        {
+            Find<Button>("button3").PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void AboutOpensTheAboutBoxAndOKClosesIt()
+        {
+            Form about = ClickAndPressOK(Find<Button>("button4")).Single();
+            Assert.IsType<FormAbout>(about);
+            Assert.False(about.Visible);
+        }
+
+        [Fact]
+        public void CopyPutsMMSCfgIntoTheChosenFolder()
+        {
+            string card = Directory.CreateDirectory(Path.Combine(dir, "card")).FullName;
+            File.WriteAllText("MMS.CFG", "settings");
+            ((FolderBrowserDialog)typeof(Form30).GetField("folderBrowserDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).SelectedPath = card;
+            Assert.Equal(2, ClickAndPressOK(Find<Button>("button5")).Count);
+            Assert.Equal("settings", File.ReadAllText(Path.Combine(card, "MMS.CFG")));
+        }
+    }
+}
