@@ -82,10 +82,35 @@ namespace HunterConfig
             // 
             this.cbCountrySet.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCountrySet.FormattingEnabled = true;
+            this.cbCountrySet.Items.AddRange(new object[] {
+            "Australia",
+            "China",
+            "Croatia",
+            "Denmark",
+            "Estonia",
+            "Lithuania",
+            "New Zealand",
+            "Romania",
+            "Russia",
+            "Sweden",
+            "United Kingdom",
+            "Finland",
+            "South Africa",
+            "Italy",
+            "France",
+            "USA",
+            "Poland",
+            "Germany",
+            "Slovenia",
+            "Slovakia",
+            "Israel",
+            "Netherlands",
+            "Other"});
             this.cbCountrySet.Location = new System.Drawing.Point(110, 12);
             this.cbCountrySet.Name = "cbCountrySet";
             this.cbCountrySet.Size = new System.Drawing.Size(250, 21);
             this.cbCountrySet.TabIndex = 1;
+            this.cbCountrySet.SelectedIndexChanged += new System.EventHandler(this.cbCountrySet_SelectedIndexChanged);
             // 
             // label1
             // 

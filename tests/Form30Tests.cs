@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -37,6 +39,16 @@ namespace HunterConfig.Tests
         private T Find<T>(string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private string[] Fields()
+        {
+            return new[] { "tGprsAPN", "tGprsUserName", "tGprsPassword", "tMMSC", "tMMSAPN", "tMMSProxy", "tMMSPort", "tMMSUserName", "tMMSPassword" }.Select(name => Find<TextBox>(name).Text).ToArray();
+        }
+
+        private static string Source(string file, [CallerFilePath] string here = "")
+        {
+            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "..", "src", file));
         }
 
         // Clicks the button while a timer presses OK in each window that it opens over Form30;
@@ -134,6 +146,37 @@ namespace HunterConfig.Tests
             ((FolderBrowserDialog)typeof(Form30).GetField("folderBrowserDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).SelectedPath = card;
             Assert.Equal(2, ClickAndPressOK(Find<Button>("button5")).Count);
             Assert.Equal("settings", File.ReadAllText(Path.Combine(card, "MMS.CFG")));
+        }
+
+        [Fact]
+        public void ACountryThenACarrierShowsThatCarriersValuesOnly()
+        {
+            ComboBox country = Find<ComboBox>("cbCountrySet"), carrier = Find<ComboBox>("cbOperators");
+            country.SelectedItem = "Russia";
+            carrier.SelectedItem = "MTS";
+            Assert.Equal(new[] { "internet.mts.ru", "mts", "mts", "http://mms", "mms.mts.ru", "192.168.192.192", "8080", "mts", "mts" }, Fields());
+            country.SelectedItem = "Romania";
+            Assert.All(Fields(), text => Assert.Equal("", text));
+            carrier.SelectedItem = "Cosmote";
+            Assert.Equal(new[] { "broadband", "", "", "", "", "", "", "", "" }, Fields());
+            country.SelectedItem = "Other";
+            Assert.Empty(carrier.Items);
+            Assert.All(Fields(), text => Assert.Equal("", text));
+        }
+
+        [Fact]
+        public void EachCountryListsOneCarrierForEachCaseOfItsSwitch()
+        {
+            string code = Source("Form30.2.cs");
+            ComboBox country = Find<ComboBox>("cbCountrySet");
+            int[] starts = country.Items.Cast<string>().Select((name, i) => Regex.Match(code, "case " + i + @": *//" + Regex.Escape(name) + @"\s").Index).Concat(new[] { code.IndexOf("default:") }).ToArray();
+            Assert.Equal(23, country.Items.Count);
+            for (int i = 0; i < country.Items.Count; ++i)
+            {
+                country.SelectedIndex = i;
+                int cases = Regex.Matches(code.Substring(starts[i], starts[i + 1] - starts[i]), @"case \d+:").Count - 1;
+                Assert.Equal(cases, Find<ComboBox>("cbOperators").Items.Count);
+            }
         }
     }
 }
