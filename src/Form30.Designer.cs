@@ -62,6 +62,7 @@ namespace HunterConfig
             this.cbGprsOnOff = new System.Windows.Forms.CheckBox();
             this.label17 = new System.Windows.Forms.Label();
             this.cbGPRSLineMode = new System.Windows.Forms.ComboBox();
+            this.button1 = new System.Windows.Forms.Button();
             this.button5 = new System.Windows.Forms.Button();
             this.button4 = new System.Windows.Forms.Button();
             this.button3 = new System.Windows.Forms.Button();
@@ -438,12 +439,22 @@ namespace HunterConfig
             this.cbGPRSLineMode.Size = new System.Drawing.Size(100, 21);
             this.cbGPRSLineMode.TabIndex = 38;
             // 
+            // button1
+            // 
+            this.button1.Location = new System.Drawing.Point(310, 319);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(80, 23);
+            this.button1.TabIndex = 39;
+            this.button1.Text = "Save";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
             // button5
             // 
             this.button5.Location = new System.Drawing.Point(396, 319);
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(120, 23);
-            this.button5.TabIndex = 39;
+            this.button5.TabIndex = 40;
             this.button5.Text = "Copy to SD card...";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button5_Click);
@@ -453,7 +464,7 @@ namespace HunterConfig
             this.button4.Location = new System.Drawing.Point(522, 319);
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(80, 23);
-            this.button4.TabIndex = 40;
+            this.button4.TabIndex = 41;
             this.button4.Text = "About";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button4_Click);
@@ -463,7 +474,7 @@ namespace HunterConfig
             this.button3.Location = new System.Drawing.Point(608, 319);
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(80, 23);
-            this.button3.TabIndex = 41;
+            this.button3.TabIndex = 42;
             this.button3.Text = "Close";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button3_Click);
@@ -476,6 +487,7 @@ namespace HunterConfig
             this.Controls.Add(this.button3);
             this.Controls.Add(this.button4);
             this.Controls.Add(this.button5);
+            this.Controls.Add(this.button1);
             this.Controls.Add(this.cbGPRSLineMode);
             this.Controls.Add(this.label17);
             this.Controls.Add(this.cbGprsOnOff);
@@ -567,6 +579,7 @@ namespace HunterConfig
         private System.Windows.Forms.CheckBox cbGprsOnOff;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.ComboBox cbGPRSLineMode;
+        private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button button5;
         private System.Windows.Forms.Button button4;
         private System.Windows.Forms.Button button3;

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
 
 namespace HunterConfig
@@ -13,6 +15,13 @@ namespace HunterConfig
 		private byte gMMSVer;
 		private byte gDevType;
 
+		// MMS.CFG, a byte buffer: offset and length of each text slot, in the order of
+		// cfgTextBoxes(), each text as written and its unused bytes 0xff; then the offset of each
+		// number, a 4-byte little-endian Int32.
+		private const int CfgDevType = 0, CfgMMSVer = 1;
+		private static readonly int[,] gCfgTextSlots = { { 2, 32 }, { 34, 32 }, { 66, 32 }, { 98, 64 }, { 162, 32 }, { 194, 16 }, { 210, 5 }, { 215, 32 }, { 247, 32 }, { 279, 8 } };
+		private const int CfgVideoSize = 287, CfgTimeLapse = 291, CfgDelay = 295, CfgMMSMax = 299, CfgMMSNoLimit = 303, CfgGprsOnOff = 307, CfgGprsLineMode = 311, CfgSize = 315;
+
 		public Form30()
 		{
 			//
@@ -22,6 +31,59 @@ namespace HunterConfig
 
 			gMMSVer = 3;
 			gDevType = 2;
+
+			TextBox[] texts = cfgTextBoxes();
+			for (int i = 0; i < texts.Length; ++i)
+				texts[i].MaxLength = gCfgTextSlots[i, 1];
+			if (File.Exists(gHCConfigFile))
+				loadConfig();
+		}
+
+		private TextBox[] cfgTextBoxes()
+		{
+			return new TextBox[] { tGprsAPN, tGprsUserName, tGprsPassword, tMMSC, tMMSAPN, tMMSProxy, tMMSPort, tMMSUserName, tMMSPassword, tbCameraPassword };
+		}
+
+		private RadioButton[] videoSizes()
+		{
+			return new RadioButton[] { rbVideoSize1, rbVideoSize2, rbVideoSize3 };
+		}
+
+		// Saves the settings as gHCConfigFile in the working directory, the file that button5 copies.
+		private void button1_Click(object sender, System.EventArgs e)
+		{
+			byte[] buf = new byte[CfgSize];
+			for (int i = 0; i < buf.Length; ++i)
+				buf[i] = 0xff;
+			buf[CfgDevType] = gDevType;
+			buf[CfgMMSVer] = gMMSVer;
+			TextBox[] texts = cfgTextBoxes();
+			for (int i = 0; i < texts.Length; ++i)
+				Encoding.ASCII.GetBytes(texts[i].Text, 0, texts[i].Text.Length, buf, gCfgTextSlots[i, 0]);
+			BitConverter.GetBytes(Array.FindIndex(videoSizes(), rb => rb.Checked)).CopyTo(buf, CfgVideoSize);
+			BitConverter.GetBytes((int)dtpTimeLapse.Value.TimeOfDay.TotalSeconds).CopyTo(buf, CfgTimeLapse);
+			BitConverter.GetBytes((int)dtpDelay.Value.TimeOfDay.TotalSeconds).CopyTo(buf, CfgDelay);
+			BitConverter.GetBytes((int)nudMMSMax.Value).CopyTo(buf, CfgMMSMax);
+			BitConverter.GetBytes(cbMMSMax.Checked ? 1 : 0).CopyTo(buf, CfgMMSNoLimit);
+			BitConverter.GetBytes(cbGprsOnOff.Checked ? 1 : 0).CopyTo(buf, CfgGprsOnOff);
+			BitConverter.GetBytes(cbGPRSLineMode.SelectedIndex).CopyTo(buf, CfgGprsLineMode);
+			File.WriteAllBytes(gHCConfigFile, buf);
+			MessageBox.Show("The settings have been saved to:" + Path.GetFullPath(gHCConfigFile));
+		}
+
+		private void loadConfig()
+		{
+			byte[] buf = File.ReadAllBytes(gHCConfigFile);
+			TextBox[] texts = cfgTextBoxes();
+			for (int i = 0; i < texts.Length; ++i)
+				texts[i].Text = Encoding.ASCII.GetString(buf, gCfgTextSlots[i, 0], getBufLen(buf, gCfgTextSlots[i, 0], gCfgTextSlots[i, 1]));
+			videoSizes()[BitConverter.ToInt32(buf, CfgVideoSize)].Checked = true;
+			dtpTimeLapse.Value = dtpTimeLapse.Value.Date.AddSeconds(BitConverter.ToInt32(buf, CfgTimeLapse));
+			dtpDelay.Value = dtpDelay.Value.Date.AddSeconds(BitConverter.ToInt32(buf, CfgDelay));
+			nudMMSMax.Value = BitConverter.ToInt32(buf, CfgMMSMax);
+			cbMMSMax.Checked = BitConverter.ToInt32(buf, CfgMMSNoLimit) != 0;
+			cbGprsOnOff.Checked = BitConverter.ToInt32(buf, CfgGprsOnOff) != 0;
+			cbGPRSLineMode.SelectedIndex = BitConverter.ToInt32(buf, CfgGprsLineMode);
 		}
 
 		private void button3_Click(object sender, System.EventArgs e)

@@ -178,5 +178,48 @@ namespace HunterConfig.Tests
                 Assert.Equal(cases, Find<ComboBox>("cbOperators").Items.Count);
             }
         }
+
+        [Fact]
+        public void SavedSettingsComeBackInANewWindow()
+        {
+            Find<TextBox>("tGprsAPN").Text = "internet ";
+            Find<TextBox>("tMMSProxy").Text = "010.010.025.005";
+            Find<TextBox>("tMMSC").Text = "http://mms";
+            Find<TextBox>("tbCameraPassword").Text = "1234";
+            Find<RadioButton>("rbVideoSize3").Checked = true;
+            Find<DateTimePicker>("dtpTimeLapse").Value = DateTime.Today.AddMinutes(10);
+            Find<DateTimePicker>("dtpDelay").Value = DateTime.Today.AddSeconds(30);
+            Find<NumericUpDown>("nudMMSMax").Value = 25;
+            Find<CheckBox>("cbMMSMax").Checked = true;
+            Find<CheckBox>("cbGprsOnOff").Checked = true;
+            Find<ComboBox>("cbGPRSLineMode").SelectedIndex = 2;
+            Func<string[]> settings = () => Fields().Concat(new object[] {
+                Find<TextBox>("tbCameraPassword").Text, Find<RadioButton>("rbVideoSize3").Checked,
+                Find<DateTimePicker>("dtpTimeLapse").Value.TimeOfDay, Find<DateTimePicker>("dtpDelay").Value.TimeOfDay,
+                Find<NumericUpDown>("nudMMSMax").Value, Find<CheckBox>("cbMMSMax").Checked,
+                Find<CheckBox>("cbGprsOnOff").Checked, Find<ComboBox>("cbGPRSLineMode").SelectedIndex }.Select(o => o.ToString())).ToArray();
+            string[] saved = settings();
+            Assert.Single(ClickAndPressOK(Find<Button>("button1")));
+
+            form.Dispose();
+            form = new Form30();
+            form.Show();
+            Assert.Equal(saved, settings());
+        }
+
+        [Fact]
+        public void AnEmptyTextSavesAsAll0xffAndAFullOneComesBackWhole()
+        {
+            TextBox mmsc = Find<TextBox>("tMMSC");
+            mmsc.Text = new string('m', mmsc.MaxLength);
+            ClickAndPressOK(Find<Button>("button1"));
+            byte[] cfg = File.ReadAllBytes("MMS.CFG");
+            Assert.Equal(new byte[] { 2, 3 }, cfg.Take(2));
+            Assert.All(cfg.Skip(2).Take(Find<TextBox>("tGprsAPN").MaxLength), b => Assert.Equal(0xff, b));
+
+            form.Dispose();
+            form = new Form30();
+            Assert.Equal(mmsc.Text, Find<TextBox>("tMMSC").Text);
+        }
     }
 }
