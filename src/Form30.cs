@@ -15,9 +15,9 @@ namespace HunterConfig
 		private byte gMMSVer;
 		private byte gDevType;
 
-		// MMS.CFG, a byte buffer: offset and length of each text slot, in the order of
-		// cfgTextBoxes(), each text as written and its unused bytes 0xff; then the offset of each
-		// number, a 4-byte little-endian Int32.
+		// MMS.CFG is a byte buffer of CfgSize bytes: gDevType and gMMSVer, a byte each; then each text
+		// of cfgTextBoxes() as written, in its slot { offset, length } whose unused bytes are 0xff;
+		// then each number at its offset, a 4-byte little-endian Int32.
 		private const int CfgDevType = 0, CfgMMSVer = 1;
 		private static readonly int[,] gCfgTextSlots = { { 2, 32 }, { 34, 32 }, { 66, 32 }, { 98, 64 }, { 162, 32 }, { 194, 16 }, { 210, 5 }, { 215, 32 }, { 247, 32 }, { 279, 8 } };
 		private const int CfgVideoSize = 287, CfgTimeLapse = 291, CfgDelay = 295, CfgMMSMax = 299, CfgMMSNoLimit = 303, CfgGprsOnOff = 307, CfgGprsLineMode = 311, CfgSize = 315;
