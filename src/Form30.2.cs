@@ -853,11 +853,18 @@ namespace HunterConfig
         {
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                // File.Copy throws if the source is missing or the target cannot be written.
-                // Nothing here catches that, so the success message only appears after a completed
+                // File.Copy throws if the source is missing or the target cannot be written. That
+                // is shown in place of the success message, which only appears after a completed
                 // copy.
-                System.IO.File.Copy("MMS.CFG", folderBrowserDialog1.SelectedPath + "\\MMS.CFG", true);
-                System.Windows.Forms.MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\MMS.CFG");
+                try
+                {
+                    System.IO.File.Copy("MMS.CFG", folderBrowserDialog1.SelectedPath + "\\MMS.CFG", true);
+                    System.Windows.Forms.MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\MMS.CFG");
+                }
+                catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+                {
+                    System.Windows.Forms.MessageBox.Show("The file could not be copied: " + ex.Message);
+                }
             }
         }
 

@@ -67,8 +67,15 @@ namespace HunterConfig
 			BitConverter.GetBytes(cbMMSMax.Checked ? 1 : 0).CopyTo(buf, CfgMMSNoLimit);
 			BitConverter.GetBytes(cbGprsOnOff.Checked ? 1 : 0).CopyTo(buf, CfgGprsOnOff);
 			BitConverter.GetBytes(cbGPRSLineMode.SelectedIndex).CopyTo(buf, CfgGprsLineMode);
-			File.WriteAllBytes(gHCConfigFile, buf);
-			MessageBox.Show("The settings have been saved to:" + Path.GetFullPath(gHCConfigFile));
+			try
+			{
+				File.WriteAllBytes(gHCConfigFile, buf);
+				MessageBox.Show("The settings have been saved to:" + Path.GetFullPath(gHCConfigFile));
+			}
+			catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+			{
+				MessageBox.Show("The settings could not be saved: " + ex.Message);
+			}
 		}
 
 		private void loadConfig()

@@ -142,8 +142,11 @@ namespace HunterConfig.Tests
         public void CopyPutsMMSCfgIntoTheChosenFolder()
         {
             string card = Directory.CreateDirectory(Path.Combine(dir, "card")).FullName;
-            File.WriteAllText("MMS.CFG", "settings");
             ((FolderBrowserDialog)typeof(Form30).GetField("folderBrowserDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).SelectedPath = card;
+            // Before any save there is no MMS.CFG to copy: a message says so.
+            Assert.Equal(2, ClickAndPressOK(Find<Button>("button5")).Count);
+            Assert.False(File.Exists(Path.Combine(card, "MMS.CFG")));
+            File.WriteAllText("MMS.CFG", "settings");
             Assert.Equal(2, ClickAndPressOK(Find<Button>("button5")).Count);
             Assert.Equal("settings", File.ReadAllText(Path.Combine(card, "MMS.CFG")));
         }
