@@ -170,7 +170,7 @@ namespace HunterConfig.Tests
         [Fact]
         public void EachCountryListsOneCarrierForEachCaseOfItsSwitch()
         {
-            string code = Source("Form30.2.cs");
+            string code = Source("Form30.Handlers.cs");
             ComboBox country = Find<ComboBox>("cbCountrySet");
             int[] starts = country.Items.Cast<string>().Select((name, i) => Regex.Match(code, "case " + i + @": *//" + Regex.Escape(name) + @"\s").Index).Concat(new[] { code.IndexOf("default:") }).ToArray();
             Assert.Equal(23, country.Items.Count);
