@@ -838,7 +838,7 @@ namespace HunterConfig
                 nudMMSMax.Enabled = true;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnAbout_Click(object sender, EventArgs e)
         {
             FormAbout dlg = new FormAbout();
             dlg.ShowDialog();
@@ -849,7 +849,7 @@ namespace HunterConfig
         /// into the chosen folder. Any existing file of that name there is overwritten because of
         /// the true argument.
         /// </summary>
-        private void button5_Click(object sender, EventArgs e)
+        private void btnCopy_Click(object sender, EventArgs e)
         {
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {

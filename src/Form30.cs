@@ -49,8 +49,8 @@ namespace HunterConfig
 			return new RadioButton[] { rbVideoSize1, rbVideoSize2, rbVideoSize3 };
 		}
 
-		// Saves the settings as gHCConfigFile in the working directory, the file that button5 copies.
-		private void button1_Click(object sender, System.EventArgs e)
+		// Saves the settings as gHCConfigFile in the working directory, the file that btnCopy copies.
+		private void btnSave_Click(object sender, System.EventArgs e)
 		{
 			byte[] buf = new byte[CfgSize];
 			for (int i = 0; i < buf.Length; ++i)
@@ -93,7 +93,7 @@ namespace HunterConfig
 			cbGPRSLineMode.SelectedIndex = BitConverter.ToInt32(buf, CfgGprsLineMode);
 		}
 
-		private void button3_Click(object sender, System.EventArgs e)
+		private void btnClose_Click(object sender, System.EventArgs e)
 		{
 			Close();
 		}

@@ -126,14 +126,14 @@ namespace HunterConfig.Tests
         [Fact]
         public void CloseClosesTheWindow()
         {
-            Find<Button>("button3").PerformClick();
+            Find<Button>("btnClose").PerformClick();
             Assert.True(form.IsDisposed);
         }
 
         [Fact]
         public void AboutOpensTheAboutBoxAndOKClosesIt()
         {
-            Form about = ClickAndPressOK(Find<Button>("button4")).Single();
+            Form about = ClickAndPressOK(Find<Button>("btnAbout")).Single();
             Assert.IsType<FormAbout>(about);
             Assert.False(about.Visible);
         }
@@ -144,10 +144,10 @@ namespace HunterConfig.Tests
             string card = Directory.CreateDirectory(Path.Combine(dir, "card")).FullName;
             ((FolderBrowserDialog)typeof(Form30).GetField("folderBrowserDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).SelectedPath = card;
             // Before any save there is no MMS.CFG to copy: a message says so.
-            Assert.Equal(2, ClickAndPressOK(Find<Button>("button5")).Count);
+            Assert.Equal(2, ClickAndPressOK(Find<Button>("btnCopy")).Count);
             Assert.False(File.Exists(Path.Combine(card, "MMS.CFG")));
             File.WriteAllText("MMS.CFG", "settings");
-            Assert.Equal(2, ClickAndPressOK(Find<Button>("button5")).Count);
+            Assert.Equal(2, ClickAndPressOK(Find<Button>("btnCopy")).Count);
             Assert.Equal("settings", File.ReadAllText(Path.Combine(card, "MMS.CFG")));
         }
 
@@ -202,7 +202,7 @@ namespace HunterConfig.Tests
                 Find<NumericUpDown>("nudMMSMax").Value, Find<CheckBox>("cbMMSMax").Checked,
                 Find<CheckBox>("cbGprsOnOff").Checked, Find<ComboBox>("cbGPRSLineMode").SelectedIndex }.Select(o => o.ToString())).ToArray();
             string[] saved = settings();
-            Assert.Single(ClickAndPressOK(Find<Button>("button1")));
+            Assert.Single(ClickAndPressOK(Find<Button>("btnSave")));
 
             form.Dispose();
             form = new Form30();
@@ -215,7 +215,7 @@ namespace HunterConfig.Tests
         {
             TextBox mmsc = Find<TextBox>("tMMSC");
             mmsc.Text = new string('m', mmsc.MaxLength);
-            ClickAndPressOK(Find<Button>("button1"));
+            ClickAndPressOK(Find<Button>("btnSave"));
             byte[] cfg = File.ReadAllBytes("MMS.CFG");
             Assert.Equal(new byte[] { 2, 3 }, cfg.Take(2));
             Assert.All(cfg.Skip(2).Take(Find<TextBox>("tGprsAPN").MaxLength), b => Assert.Equal(0xff, b));
