@@ -858,7 +858,7 @@ namespace HunterConfig
                 // copy.
                 try
                 {
-                    System.IO.File.Copy("MMS.CFG", folderBrowserDialog1.SelectedPath + "\\MMS.CFG", true);
+                    System.IO.File.Copy(gHCConfigFile, folderBrowserDialog1.SelectedPath + "\\MMS.CFG", true);
                     System.Windows.Forms.MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\MMS.CFG");
                 }
                 catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
